@@ -58,8 +58,7 @@ namespace PublicEntity
         }
 
         /// <summary>
-        /// An int count rather than money, so sending presumably works against it as a counter.
-        /// Compare SmsCount parts, not messages.
+        /// An int count rather than money: compare it with SmsCount parts, not with messages.
         /// </summary>
         private int _Balance;
         public int Balance

@@ -48,8 +48,7 @@ namespace PublicEntity
         }
 
         /// <summary>
-        /// Per its doc comment this holds the transfer direction (0 none, 1 download, 2 upload),
-        /// not a version number; check that before reusing it.
+        /// Holds the transfer direction (0 none, 1 download, 2 upload), not a version number.
         /// </summary>
         private int _VersionCode;
         /// <summary>
